@@ -16,7 +16,7 @@ namespace l33t_Converter
 
         void ConvertToL33T_Click(object sender, EventArgs e)
         {
-            Thread ConvertTo33T = new Thread(ConvertTo_L33T);
+            Thread ConvertTo33T = new Thread(() => Invoke(new MethodInvoker(ConvertTo_L33T)));
             if (NormalText.Text != "")
             {
                 ConvertTo33T.Start();
@@ -26,7 +26,7 @@ namespace l33t_Converter
 
         void ConvertToNormal_Click(object sender, EventArgs e)
         {
-            Thread ConvertToNormal = new Thread(ConvertTo_Normal);
+            Thread ConvertToNormal = new Thread(() => Invoke(new MethodInvoker(ConvertTo_Normal)));
             if (L33TText.Text != "")
             {
                 ConvertToNormal.Start();
