@@ -166,14 +166,6 @@ namespace l33t_Converter
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
-            try
-            {
-                Close();
-            }
-            catch { }
-            
-            
         }
 
     }

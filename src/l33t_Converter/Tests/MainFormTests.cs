@@ -15,7 +15,13 @@ namespace l33t_Converter.Tests
         [Fact]
         public void StartOpensTheWindowAndClosingEndsTheProgram()
         {
-            RunProgram(form => Assert.Equal("l33t Converter", form.Text));
+            bool closed = false;
+            RunProgram(form =>
+            {
+                Assert.Equal("l33t Converter", form.Text);
+                form.FormClosed += (sender, e) => closed = true;
+            });
+            Assert.True(closed, "closing the window was cancelled");
         }
 
         [Fact]
