@@ -16,10 +16,10 @@ namespace l33t_Converter
 
         void ConvertToL33T_Click(object sender, EventArgs e)
         {
-            Thread ConvertTo33T = new Thread(() => Invoke(new MethodInvoker(ConvertTo_L33T)));
+            Thread ConvertToL33T = new Thread(() => Invoke(new MethodInvoker(ConvertTo_L33T)));
             if (NormalText.Text != "")
             {
-                ConvertTo33T.Start();
+                ConvertToL33T.Start();
             }
                 
         }
